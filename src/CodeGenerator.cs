@@ -1,0 +1,11 @@
+namespace PortraitAPI;
+
+/// <summary>
+/// Makes portrait codes; CodeData holds one.
+/// </summary>
+public static class CodeGenerator
+{
+    public struct CodeData
+    {
+    }
+}
