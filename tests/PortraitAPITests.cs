@@ -17,7 +17,6 @@ public class PortraitAPITests
         Assert.Equal(3, swap.Index);
         Assert.Equal(new Color(1, 128 / 255f, 0, 64 / 255f), swap.OutputColor);
         Assert.Equal(new ColorSwap(0, "#0000FF").OutputColor, new ColorSwap(0, "blue").OutputColor);
-        Assert.Equal(default(Color), new ColorSwap(0, "").OutputColor);
     }
 
     [Fact]

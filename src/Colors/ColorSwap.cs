@@ -17,7 +17,8 @@ public class ColorSwap
     {
         Index = index;
         // Accepts Unity HTML colour strings, such as "#RRGGBB", "#RRGGBBAA" or colour names.
-        ColorUtility.TryParseHtmlString(hexColor, out OutputColor);
+        if (!ColorUtility.TryParseHtmlString(hexColor, out OutputColor))
+            throw new ArgumentException("Not an HTML colour.", nameof(hexColor));
     }
 
     public ColorSwap(int index, Color color)
