@@ -1,5 +1,3 @@
-using PortraitAPI.Layers;
-
 namespace PortraitAPI.Layers;
 
 /// <summary>
